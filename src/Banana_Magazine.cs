@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using System.IO;
 using UnityEngine;
 using HarmonyLib;
@@ -14,6 +15,7 @@ namespace BRAMETIA.Banana_Magazine
 
     public partial class Banana_MagazinePlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
 
         public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         void Awake()
